@@ -56,12 +56,7 @@ namespace _rewired
         /// </summary>
         [Rewired.Dev.ActionIdFieldInfo(categoryName=@"Character Controller", friendlyName=@"View - Register - Horizontal")]
         public const int View___Register___Horizontal = 169;
-        /// <summary>
-        /// This id is named for the vertical view axis, but its display name reads as the movement
-        /// axis. Code that looks an action up by display name and code that uses this constant can
-        /// therefore resolve to different actions.
-        /// </summary>
-        [Rewired.Dev.ActionIdFieldInfo(categoryName=@"Character Controller", friendlyName=@"Movement - Vertical")]
+        [Rewired.Dev.ActionIdFieldInfo(categoryName=@"Character Controller", friendlyName=@"View - Vertical")]
         public const int View___Vertical = 114;
         [Rewired.Dev.ActionIdFieldInfo(categoryName=@"Character Controller", friendlyName=@"View - Register - Vertical")]
         public const int View___Register___Vertical = 170;

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Text.RegularExpressions;
 using Rewired.Dev;
 using Xunit;
 
@@ -28,6 +29,13 @@ public class RewiredConstsTests
         var info = Info(Action(nameof(_rewired.Action.Spawn_Customer)));
         Assert.Equal("Debug", info.categoryName);
         Assert.Equal("Spawn Customer", info.friendlyName);
+    }
+
+    [Fact]
+    public void DisplayNameWithUnderscoresIsTheConstantName()
+    {
+        foreach (var field in Actions)
+            Assert.Equal(field.Name, Regex.Replace(Info(field).friendlyName, "[^A-Za-z0-9]", "_"));
     }
 
     [Fact]
